@@ -8,8 +8,8 @@ public class ShowInterstitial : MonoBehaviour
 				void Start ()
 				{
 
-			    string[] isTestDevices = { "YOUR_TEST_DEVICE_ID" };
-				EasyGoogleMobileAds.GetInterstitialManager ().SetTestDevices (true, isTestDevices);
+				string[] testDevices = { "YOUR_TEST_DEVICE_ID" };
+				EasyGoogleMobileAds.GetInterstitialManager ().SetTestDevices (true, testDevices);
 				EasyGoogleMobileAds.GetInterstitialManager ().PrepareInterstitial ("YOUR_AD_UNIT_ID");
 				EasyGoogleMobileAds.GetInterstitialManager ().ShowInterstitial ();
 				
